@@ -10,5 +10,13 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250401101236_RenameAlowEditToAllowEditInDocumentTypeDocumentStatusMapping")]
     public partial class RenameAlowEditToAllowEditInDocumentTypeDocumentStatusMapping : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.RenameColumn(
+                name: "AlowEdit",
+                table: "DocumentTypeDocumentStatusMapping",
+                newName: "AllowEdit");
+        }
     }
 }
